@@ -1,0 +1,16 @@
+using System;
+using System.Linq.Expressions;
+
+namespace Data.ViewModel
+{
+    public class TScheduleDatesViewModel
+    {
+        public int dateID { get; set; }
+        public Nullable<System.DateTime> scheduleDate { get; set; }
+        public string scheduleDayAr { get; set; }
+        public string scheduleDayEn { get; set; }
+        public Nullable<int> statusID { get; set; }
+
+
+    }
+}

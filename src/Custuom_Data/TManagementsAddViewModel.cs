@@ -1,0 +1,10 @@
+using System.Linq.Expressions;
+
+namespace Data.ViewModel
+{
+    public class TManagementsAddViewModel
+
+    {
+        public TManagementsAddViewModel() { }
+    }
+}
