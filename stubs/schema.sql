@@ -1,0 +1,22 @@
+-- Stand-in for the SQL Server database of Data.Entities: the SQLite schema that StandInDatabase.Setup creates fresh.
+CREATE TABLE TScheduleDates (dateID INTEGER PRIMARY KEY AUTOINCREMENT, scheduleDate datetime, scheduleDayAr nvarchar, scheduleDayEn nvarchar, statusID int);
+CREATE TABLE TSchState (schStateID INTEGER PRIMARY KEY AUTOINCREMENT, schStateAr nvarchar, schStateEn nvarchar, statusID int);
+CREATE TABLE TScheduleTimes (scheduleTimeID INTEGER PRIMARY KEY AUTOINCREMENT, scheduleTimeAr nvarchar, scheduleTimeEn nvarchar, visitCount int, statusID int);
+CREATE TABLE TSchedules (scheduleID INTEGER PRIMARY KEY AUTOINCREMENT, scheduleDate datetime, clientID int, branchID int, memberShipID int, visitCount int, scheduleTimeID int REFERENCES TScheduleTimes, notes nvarchar, statusID int, schStateID int REFERENCES TSchState, used int, schStateEmpID int, schStateTime datetime, dateEnter datetime);
+CREATE TABLE t_client (client_s INTEGER PRIMARY KEY AUTOINCREMENT, client_c nvarchar, client_name nvarchar, client_photo nvarchar, client_level nvarchar, client_nationalty_id int, client_sex_id int, client_relgion_id int, client_material_id int, mohafza_id int, area_id int, content_id int, country_id int, address_complete nvarchar, address_full nvarchar, client_phone1 nvarchar, client_phone2 nvarchar, client_phone3 nvarchar, client_email nvarchar, client_job nvarchar, client_job_erea nvarchar, client_birth_date datetime, client_civil_id nvarchar, WhoTellYou_id nvarchar, WhoTellClient_id nvarchar, client_credit float, client_credit_nots nvarchar, client_not nvarchar, client_point_balance int, client_date_enter datetime, client_who_enter nvarchar, client_date_update datetime, client_who_update nvarchar, update_stat int, insert_stat int, account_id int, username nvarchar, password nvarchar, statusID int);
+CREATE TABLE t_membership (membership_s INTEGER PRIMARY KEY AUTOINCREMENT, membership_c nvarchar, client_id nvarchar, client_s int REFERENCES t_client, membership_cat_id nvarchar, membership_cat_id_old int, membership_date_start datetime, membership_date_end datetime, membership_cost float, add_service_cost float, membership_commation float, membership_net float, pay_type_id int, pay_doc nvarchar, cat_MaxFreezeDay int, cat_MinFreezeDay int, frezzed_days int, branch_client_membership_id nvarchar, Freeze_active bit, membership_finshed bit, pay_done bit, membership_note nvarchar, package_count int, membership_attend_count int, membership_date_enter datetime, membership_who_enter nvarchar, membership_date_update datetime, membership_who_update nvarchar, update_stat int, insert_stat int, message_MemberShip_Finish bit, message_MemberShip_new bit, message_MemberShip_VIP bit, membership_trainner nvarchar, membership_trainner_flage bit, finger_deadtime_flag bit, new_member int, cash_value float, knet_value float, knet_acc_id int, doc nvarchar, credit_value float, multiBranch_membership_id nvarchar, extra_branch_value float, branch_count_id int, cash_acc_id int, statusID int, branch_s int, Days_Freez_corona int, old_date_end_corona datetime);
+CREATE TABLE t_package (package_s INTEGER PRIMARY KEY AUTOINCREMENT, package_c nvarchar, package_name nvarchar, package_typ_id nvarchar);
+CREATE TABLE t_branch (branch_s INTEGER PRIMARY KEY AUTOINCREMENT, branch_c nvarchar, branch_name nvarchar, company_name nvarchar);
+CREATE VIEW VClientMembership AS
+SELECT c.client_s, c.client_c, c.client_name, p.package_c, p.package_name, p.package_typ_id, c.client_photo, c.client_phone1, c.client_phone2, c.client_phone3,
+  c.client_email, c.client_civil_id, c.client_credit, m.membership_date_start, m.membership_date_end, m.pay_done, m.membership_finshed, m.membership_net,
+  m.branch_count_id, b.branch_c, m.membership_s, m.membership_c, b.branch_name, m.branch_s, b.company_name
+FROM t_client c
+JOIN t_membership m ON m.client_s = c.client_s
+LEFT JOIN t_package p ON p.package_c = m.membership_cat_id
+LEFT JOIN t_branch b ON b.branch_s = m.branch_s;
+-- What the stand-in procedures read and write.
+CREATE TABLE stub_calls (call_id INTEGER PRIMARY KEY AUTOINCREMENT, procedure_name nvarchar, arguments nvarchar);
+CREATE TABLE stub_user_data (privilege_id int, user_id int NOT NULL, user_name nvarchar, pass_word nvarchar, form_id int, emp_id int, form_name nvarchar,
+  form_describtion nvarchar, emp_n nvarchar, user_group int);
+CREATE TABLE stub_diagrams ("Database" nvarchar, Name nvarchar, ID INTEGER PRIMARY KEY AUTOINCREMENT, Owner nvarchar, OwnerID int NOT NULL, version int, definition blob);
