@@ -2,11 +2,17 @@ using System.Collections.Generic;
 using System.Data.Entity.Core.Mapping;
 using System.Data.Entity.Core.Metadata.Edm;
 using System.Linq;
+using System.Runtime.CompilerServices;
+using System.Data.Entity;
 using Data;
 using Xunit;
 
 public class ModelTests
 {
+    // EF6 reads the config file's DbConfiguration only on a DbContext's first use; these tests load metadata before any.
+    [ModuleInitializer]
+    internal static void UseStandInConfiguration() => DbConfiguration.SetConfiguration(new Stubs.StandInConfiguration());
+
     // The SQL Server model as the library embeds it, opened with no database.
     static MetadataWorkspace OpenModel()
     {
