@@ -17,19 +17,15 @@ namespace Stubs
         public StandInConfiguration()
         {
             var services = (DbProviderServices)SQLiteProviderFactory.Instance.GetService(typeof(DbProviderServices));
-            foreach (var invariantName in new[] { "System.Data.SQLite", "System.Data.SQLite.EF6" })
-            {
-                SetProviderFactory(invariantName, invariantName == "System.Data.SQLite" ? (System.Data.Common.DbProviderFactory)SQLiteFactory.Instance : SQLiteProviderFactory.Instance);
-                SetProviderServices(invariantName, services);
-            }
+            SetProviderFactory("System.Data.SQLite", SQLiteFactory.Instance);
+            SetProviderFactory("System.Data.SQLite.EF6", SQLiteProviderFactory.Instance);
+            SetProviderServices("System.Data.SQLite", services);
+            SetProviderServices("System.Data.SQLite.EF6", services);
         }
     }
 
     public static class StandInDatabase
     {
-        public const string DatabaseFile = "Entities.sqlite";
-        public const string StoreModelFile = "Data_Model.SQLite.ssdl";
-
         // The three procedures that return rows read the stand-in tables of schema.sql; every other one records its call.
         static readonly Dictionary<string, string> Selects = new Dictionary<string, string>
         {
@@ -41,8 +37,8 @@ namespace Stubs
         public static void Setup()
         {
             var folder = AppDomain.CurrentDomain.BaseDirectory;
-            File.WriteAllText(Path.Combine(folder, StoreModelFile), StoreModel().ToString());
-            var file = Path.Combine(folder, DatabaseFile);
+            File.WriteAllText(Path.Combine(folder, "Data_Model.SQLite.ssdl"), StoreModel().ToString());
+            var file = Path.Combine(folder, "Entities.sqlite");
             File.Delete(file);
             using (var connection = new SQLiteConnection("data source=" + file))
             using (var schema = new StreamReader(typeof(StandInDatabase).Assembly.GetManifestResourceStream("schema.sql")))

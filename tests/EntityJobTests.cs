@@ -1,5 +1,7 @@
 using System;
 using System.Data.Entity;
+using System.Data.Entity.Core.Metadata.Edm;
+using System.Data.Entity.Infrastructure;
 using System.Linq;
 using Data;
 using Xunit;
@@ -19,6 +21,18 @@ public class EntityJobTests
         db.t_client.Add(client);
         db.SaveChanges();
         return client;
+    }
+
+    [Fact]
+    public void Entities_opens_its_database_first_model_named_by_the_connection_string()
+    {
+        using (var db = new Entities())
+        {
+            var context = ((IObjectContextAdapter)db).ObjectContext;
+            Assert.Equal("Entities", context.DefaultContainerName);
+            Assert.Equal(65, context.MetadataWorkspace.GetEntityContainer("Entities", DataSpace.CSpace).FunctionImports.Count);
+            Assert.Empty(db.t_client);
+        }
     }
 
     [Fact]
