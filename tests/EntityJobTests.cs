@@ -8,7 +8,7 @@ using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
-// Jobs 2-5 through new Entities(), as the caller uses it, on a fresh stand-in database each.
+// Jobs 1-5 through new Entities(), as the caller uses it, on a fresh stand-in database each.
 public class EntityJobTests
 {
     public EntityJobTests() => Stubs.StandInDatabase.Setup();
