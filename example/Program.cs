@@ -50,19 +50,26 @@ using (var db = new Entities())
     foreach (var date in db.TScheduleDates.OrderBy(d => d.scheduleDate))
         Console.WriteLine($"date {date.dateID} {date.scheduleDate:yyyy-MM-dd} {date.scheduleDayEn}");
 
-    // Stored procedures: on the stand-in each one records its call.
-    Console.WriteLine($"USERS_I: {db.USERS_I("mona", "secret", "7", 1)}");
-    Console.WriteLine($"USER_PRIVILEGE_I: {db.USER_PRIVILEGE_I(1, 12)}");
+    // Stored procedures: users, privileges and diagrams keep their rows on the stand-in; every other one records its call.
+    Console.WriteLine($"USERS_I: {db.USERS_I("mona", "secret", "7", 1)}, {db.USERS_I("ali", "pass", "8", 2)}");
+    Console.WriteLine($"USER_PRIVILEGE_I: {db.USER_PRIVILEGE_I(1, 12) + db.USER_PRIVILEGE_I(1, 13) + db.USER_PRIVILEGE_I(2, 12)}");
+    Console.WriteLine($"USERS_U: {db.USERS_U(2, "ali hassan", "pass2")}");
+    foreach (var userId in new[] { 1, 2 })
+        foreach (var row in db.selectUserData(userId))
+            Console.WriteLine($"selectUserData({userId}): {row.user_name} (employee {row.emp_id}, group {row.user_group}) privilege {row.privilege_id} on form {row.form_id}");
+    Console.WriteLine($"sp_creatediagram: {db.sp_creatediagram("Schedules", 1, 1, new byte[] { 1, 2, 3 })}");
+    Console.WriteLine($"sp_renamediagram: {db.sp_renamediagram("Schedules", 1, "Schedules and clients")}");
+    foreach (var diagram in db.sp_helpdiagrams(null, 1))
+    {
+        var definition = db.sp_helpdiagramdefinition(diagram.Name, diagram.OwnerID).Single();
+        Console.WriteLine($"sp_helpdiagrams: {diagram.ID} '{diagram.Name}' in {diagram.Database}, version {definition.version}, definition {BitConverter.ToString(definition.definition)}");
+    }
     Console.WriteLine($"ostaz_I: {db.ostaz_I(5, 101, null, 250.5, 0, "opening", "D-1")}");
     Console.WriteLine($"p_adddetials_input: {db.p_adddetials_input(1, 2, 3, 4, 5, 6, 1, 10, null, null, null, null, null, 12.5, 0, 125, "first", 7, null, new DateTime(2026, 12, 10), null, true)}");
     Console.WriteLine($"p_Contract_Add_Freez: {db.p_Contract_Add_Freez(9, new DateTime(2026, 12, 10), new DateTime(2026, 12, 20), "travel", false, 7, 10, 1)}");
     Console.WriteLine($"p_Kitchen_template_Items_I: {db.p_Kitchen_template_Items_I(3, 44)}");
-    Console.WriteLine($"sp_creatediagram: {db.sp_creatediagram("Schedules", 1, 1, new byte[] { 1, 2, 3 })}");
     foreach (var call in db.Database.SqlQuery<string>("SELECT procedure_name || '(' || arguments || ')' FROM stub_calls ORDER BY call_id"))
         Console.WriteLine($"recorded {call}");
-    db.Database.ExecuteSqlCommand("INSERT INTO stub_user_data (privilege_id, user_id, user_name, form_id, form_name) VALUES (1, 1, 'mona', 12, 'Clients'), (2, 1, 'mona', 13, 'Schedules'), (3, 2, 'ali', 12, 'Clients')");
-    foreach (var row in db.selectUserData(1))
-        Console.WriteLine($"selectUserData(1): {row.user_name} may use {row.form_name}");
     try
     {
         db.select_Trial_Version(new ObjectParameter("Trial_Number", typeof(int)), new ObjectParameter("Trial_Active", typeof(bool)), 1);

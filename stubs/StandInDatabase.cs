@@ -26,11 +26,23 @@ namespace Stubs
 
     public static class StandInDatabase
     {
-        // The three procedures that return rows read the stand-in tables of schema.sql; every other one records its call.
-        static readonly Dictionary<string, string> Selects = new Dictionary<string, string>
+        // The users and privileges and the diagram procedures keep their rows in the stand-in tables of schema.sql, which
+        // selectUserData, sp_helpdiagrams and sp_helpdiagramdefinition read; every other one records its call.
+        static readonly Dictionary<string, string> Procedures = new Dictionary<string, string>
         {
-            { "selectUserData", "SELECT * FROM stub_user_data WHERE user_id = @user_id" },
-            { "sp_helpdiagrams", "SELECT \"Database\", Name, ID, Owner, OwnerID FROM stub_diagrams WHERE (@diagramname IS NULL OR Name = @diagramname) AND (@owner_id IS NULL OR OwnerID = @owner_id)" },
+            { "USERS_I", "INSERT INTO stub_users (user_name, pass_word, emp_id, user_group) VALUES (@USER_NAME, @PASS_WORD, @emp_id, @user_group)" },
+            { "USERS_U", "UPDATE stub_users SET user_name = @USER_NAME, pass_word = @PASS_WORD WHERE user_id = @USER_ID" },
+            { "USERS_D", "DELETE FROM stub_users WHERE user_id = @USER_ID" },
+            { "USER_PRIVILEGE_I", "INSERT INTO stub_privileges (user_id, form_id) VALUES (@user_id, @form_id)" },
+            { "USER_PRIVILEGE_D", "DELETE FROM stub_privileges WHERE user_id = @user_id AND form_id = @form_id" },
+            { "selectUserData", "SELECT p.privilege_id, u.user_id, u.user_name, u.pass_word, p.form_id, u.emp_id, NULL AS form_name, NULL AS form_describtion, NULL AS emp_n, u.user_group"
+                + " FROM stub_users u LEFT JOIN stub_privileges p ON p.user_id = u.user_id WHERE u.user_id = @user_id ORDER BY p.privilege_id" },
+            { "sp_creatediagram", "INSERT INTO stub_diagrams (Name, OwnerID, version, definition) VALUES (@diagramname, @owner_id, @version, @definition)" },
+            { "sp_alterdiagram", "UPDATE stub_diagrams SET version = @version, definition = @definition WHERE Name = @diagramname AND OwnerID = @owner_id" },
+            { "sp_renamediagram", "UPDATE stub_diagrams SET Name = @new_diagramname WHERE Name = @diagramname AND OwnerID = @owner_id" },
+            { "sp_dropdiagram", "DELETE FROM stub_diagrams WHERE Name = @diagramname AND OwnerID = @owner_id" },
+            { "sp_helpdiagrams", "SELECT (SELECT name FROM pragma_database_list WHERE seq = 0) AS \"Database\", Name, ID, NULL AS Owner, OwnerID FROM stub_diagrams"
+                + " WHERE (@diagramname IS NULL OR Name = @diagramname) AND (@owner_id IS NULL OR OwnerID = @owner_id) ORDER BY ID" },
             { "sp_helpdiagramdefinition", "SELECT version, definition FROM stub_diagrams WHERE Name = @diagramname AND OwnerID = @owner_id" },
         };
 
@@ -60,7 +72,7 @@ namespace Stubs
             {
                 var name = function.Attribute("Name").Value;
                 var arguments = function.Elements(ssdl + "Parameter").Select(p => "quote(@" + p.Attribute("Name").Value + ")").ToList();
-                var text = Selects.ContainsKey(name) ? Selects[name]
+                var text = Procedures.ContainsKey(name) ? Procedures[name]
                     : "INSERT INTO stub_calls (procedure_name, arguments) VALUES ('" + name + "', " + (arguments.Any() ? string.Join(" || ', ' || ", arguments) : "''") + ")";
                 function.AddFirst(new XElement(ssdl + "CommandText", text));
             }

@@ -17,6 +17,6 @@ LEFT JOIN t_package p ON p.package_c = m.membership_cat_id
 LEFT JOIN t_branch b ON b.branch_s = m.branch_s;
 -- What the stand-in procedures read and write.
 CREATE TABLE stub_calls (call_id INTEGER PRIMARY KEY AUTOINCREMENT, procedure_name nvarchar, arguments nvarchar);
-CREATE TABLE stub_user_data (privilege_id int, user_id int NOT NULL, user_name nvarchar, pass_word nvarchar, form_id int, emp_id int, form_name nvarchar,
-  form_describtion nvarchar, emp_n nvarchar, user_group int);
-CREATE TABLE stub_diagrams ("Database" nvarchar, Name nvarchar, ID INTEGER PRIMARY KEY AUTOINCREMENT, Owner nvarchar, OwnerID int NOT NULL, version int, definition blob);
+CREATE TABLE stub_users (user_id INTEGER PRIMARY KEY AUTOINCREMENT, user_name nvarchar, pass_word nvarchar, emp_id int, user_group int);
+CREATE TABLE stub_privileges (privilege_id INTEGER PRIMARY KEY AUTOINCREMENT, user_id int NOT NULL, form_id int);
+CREATE TABLE stub_diagrams (Name nvarchar, ID INTEGER PRIMARY KEY AUTOINCREMENT, OwnerID int NOT NULL, version int, definition blob);

@@ -7,6 +7,9 @@ using Xunit;
 // Job 6: each stored-procedure method reaches the stand-in procedure of its name with its arguments.
 public class StoredProcedureTests
 {
+    // The procedures whose rows the stand-in keeps; every other one records its call.
+    static readonly string[] Keeping = { "USERS_I", "USERS_U", "USERS_D", "USER_PRIVILEGE_I", "USER_PRIVILEGE_D", "sp_creatediagram", "sp_alterdiagram", "sp_renamediagram", "sp_dropdiagram" };
+
     public StoredProcedureTests() => Stubs.StandInDatabase.Setup();
 
     // A distinct non-null value for argument i, and how the stand-in records it (SQLite's quote()).
@@ -25,8 +28,8 @@ public class StoredProcedureTests
     public void Every_procedure_records_its_name_and_arguments_in_order()
     {
         var methods = typeof(Entities).GetMethods().Where(m => m.DeclaringType == typeof(Entities) && !m.IsSpecialName && m.ReturnType == typeof(int)
-            && m.GetParameters().All(p => p.ParameterType != typeof(ObjectParameter))).ToList();
-        Assert.Equal(58, methods.Count);
+            && m.GetParameters().All(p => p.ParameterType != typeof(ObjectParameter)) && !Keeping.Contains(m.Name)).ToList();
+        Assert.Equal(49, methods.Count);
         using (var db = new Entities())
             foreach (var method in methods)
             {
@@ -42,8 +45,8 @@ public class StoredProcedureTests
     {
         using (var db = new Entities())
         {
-            db.USERS_I("mona", null, null, null);
-            Assert.Equal("'mona', NULL, NULL, NULL", db.Database.SqlQuery<string>("SELECT arguments FROM stub_calls").Single());
+            db.add_acc_level_5_I(null, "cash", null, null, null);
+            Assert.Equal("NULL, 'cash', NULL, NULL, NULL", db.Database.SqlQuery<string>("SELECT arguments FROM stub_calls").Single());
         }
     }
 
@@ -61,21 +64,52 @@ public class StoredProcedureTests
     }
 
     [Fact]
-    public void Row_returning_procedures_give_the_rows_their_arguments_select()
+    public void Users_and_privileges_are_kept_and_read_back_by_selectUserData()
     {
         using (var db = new Entities())
         {
-            db.Database.ExecuteSqlCommand("INSERT INTO stub_user_data (user_id, user_name, form_id, form_name) VALUES (1, 'mona', 12, 'Clients'), (1, 'mona', 13, 'Schedules'), (2, 'ali', 12, 'Clients')");
-            db.Database.ExecuteSqlCommand("INSERT INTO stub_diagrams (\"Database\", Name, Owner, OwnerID, version, definition) VALUES ('gym', 'Clients', 'dbo', 1, 1, X'0102'), ('gym', 'Clients', 'ali', 2, 1, X'03')");
-            var rows = db.selectUserData(1).ToList();
-            Assert.Equal(new[] { "Clients", "Schedules" }, rows.Select(r => r.form_name));
-            Assert.All(rows, r => Assert.Equal((1, "mona"), (r.user_id, r.user_name)));
+            Assert.Equal(1, db.USERS_I("hala", "pw1", "9", 2));
+            Assert.Equal(1, db.USERS_I("ali", "pw2", null, 1));
+            Assert.Equal(1, db.USERS_I("omar", "pw3", "4", 1));
+            Assert.Equal(1, db.USER_PRIVILEGE_I(1, 40));
+            Assert.Equal(1, db.USER_PRIVILEGE_I(1, 41));
+            Assert.Equal(1, db.USER_PRIVILEGE_I(2, 40));
+            Assert.Equal(1, db.USERS_U(1, "hala s", "pw9"));
+            Assert.Equal(1, db.USER_PRIVILEGE_D(1, 41));
+            Assert.Equal(1, db.USERS_D(3));
+            Assert.Equal(0, db.USERS_U(7, "nobody", null));
+            var hala = db.selectUserData(1).Single();
+            Assert.Equal((1, 1, "hala s", "pw9", 40, 9, 2), (hala.privilege_id, hala.user_id, hala.user_name, hala.pass_word, hala.form_id, hala.emp_id, hala.user_group));
+            Assert.Null(hala.form_name);
+            Assert.Equal(new int?[] { 40 }, db.selectUserData(2).Select(r => r.form_id));
             Assert.Empty(db.selectUserData(3));
-            Assert.Equal(new[] { "dbo", "ali" }, db.sp_helpdiagrams(null, null).Select(d => d.Owner));
-            Assert.Equal(2, db.sp_helpdiagrams("Clients", 2).Single().OwnerID);
+            Assert.Equal(1, db.USERS_I("sara", null, null, null));
+            var none = db.selectUserData(4).Single();
+            Assert.Equal(("sara", null, null), (none.user_name, none.privilege_id, none.form_id));
+            Assert.Empty(db.Database.SqlQuery<string>("SELECT procedure_name FROM stub_calls"));
+        }
+    }
+
+    [Fact]
+    public void Diagrams_are_kept_and_read_back_by_name_and_owner()
+    {
+        using (var db = new Entities())
+        {
+            Assert.Equal(1, db.sp_creatediagram("Main", 1, 1, new byte[] { 1, 2 }));
+            Assert.Equal(1, db.sp_creatediagram("Main", 2, 1, new byte[] { 3 }));
+            Assert.Equal(1, db.sp_creatediagram("Old", 1, 1, new byte[] { 4 }));
+            Assert.Equal(1, db.sp_alterdiagram("Main", 1, 2, new byte[] { 5, 6 }));
+            Assert.Equal(1, db.sp_renamediagram("Main", 1, "Clients"));
+            Assert.Equal(1, db.sp_dropdiagram("Old", 1));
+            Assert.Equal(new[] { "Clients", "Main" }, db.sp_helpdiagrams(null, null).Select(d => d.Name));
+            var main = db.sp_helpdiagrams("Main", 2).Single();
+            Assert.Equal(("main", 2, 2, null), (main.Database, main.ID, main.OwnerID, main.Owner));
+            Assert.Empty(db.sp_helpdiagrams("Main", 1));
+            Assert.Empty(db.sp_helpdiagramdefinition("Old", 1));
             var definition = db.sp_helpdiagramdefinition("Clients", 1).Single();
-            Assert.Equal(1, definition.version);
-            Assert.Equal(new byte[] { 1, 2 }, definition.definition);
+            Assert.Equal(2, definition.version);
+            Assert.Equal(new byte[] { 5, 6 }, definition.definition);
+            Assert.Empty(db.Database.SqlQuery<string>("SELECT procedure_name FROM stub_calls"));
         }
     }
 }
